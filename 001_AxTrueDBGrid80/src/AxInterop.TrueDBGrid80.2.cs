@@ -7,7 +7,7 @@ namespace AxTrueDBGrid80 {
     /// Every event class here exposes public fields instead of properties, so handlers can read and
     /// overwrite each value directly. No constructor checks or limits what it stores.
     /// </summary>
-    public class TrueDBGridEvents_OLEStartDragEvent {
+    public partial class TrueDBGridEvents_OLEStartDragEvent {
         public TrueDBGrid80.DataObject data;
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_FetchScrollTipsEvent {
+    public partial class TrueDBGridEvents_FetchScrollTipsEvent {
         public short splitIndex;
 
         public short colIndex;
@@ -58,7 +58,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_FilterButtonClickEvent {
+    public partial class TrueDBGridEvents_FilterButtonClickEvent {
         public short colIndex;
         public TrueDBGridEvents_FilterButtonClickEvent(short colIndex) {
             this.colIndex = colIndex;
@@ -69,7 +69,7 @@ namespace AxTrueDBGrid80 {
     /// This class differs from TrueDBGridEvents_UnboundReadDataEvent by taking an int offset and an
     /// approximate position instead of a readPriorRows flag.
     /// </summary>
-    public class TrueDBGridEvents_UnboundReadDataExEvent {
+    public partial class TrueDBGridEvents_UnboundReadDataExEvent {
         public TrueDBGrid80.RowBuffer rowBuf;
 
         public object startLocation;
@@ -88,7 +88,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_ClassicReadEvent {
+    public partial class TrueDBGridEvents_ClassicReadEvent {
         /// <summary>
         /// The bookmark is an untyped object, and the column is a short index. Value is also
         /// object, so its runtime type depends on what the caller passed.
@@ -109,7 +109,7 @@ namespace AxTrueDBGrid80 {
     /// This class has the same shape as TrueDBGridEvents_ClassicReadEvent. Only the class name
     /// tells a read apart from a write.
     /// </summary>
-    public class TrueDBGridEvents_ClassicWriteEvent {
+    public partial class TrueDBGridEvents_ClassicWriteEvent {
         public object bookmark;
 
         public short col;
@@ -122,14 +122,14 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_ClassicDeleteEvent {
+    public partial class TrueDBGridEvents_ClassicDeleteEvent {
         public object bookmark;
         public TrueDBGridEvents_ClassicDeleteEvent(object bookmark) {
             this.bookmark = bookmark;
         }
     }
 
-    public class TrueDBGridEvents_ClassicAddEvent {
+    public partial class TrueDBGridEvents_ClassicAddEvent {
         /// <summary>
         /// The new row is identified by an object bookmark. Like the other bookmarks here, it may
         /// hold any boxed value, including null.
@@ -146,7 +146,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_UnboundWriteDataEvent {
+    public partial class TrueDBGridEvents_UnboundWriteDataEvent {
         /// <summary>
         /// The row buffer is stored by reference, so a handler works on the same buffer instance
         /// that was passed in.
@@ -160,7 +160,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_UnboundAddDataEvent {
+    public partial class TrueDBGridEvents_UnboundAddDataEvent {
         public TrueDBGrid80.RowBuffer rowBuf;
 
         public object newRowBookmark;
@@ -170,14 +170,14 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_UnboundDeleteRowEvent {
+    public partial class TrueDBGridEvents_UnboundDeleteRowEvent {
         public object bookmark;
         public TrueDBGridEvents_UnboundDeleteRowEvent(object bookmark) {
             this.bookmark = bookmark;
         }
     }
 
-    public class TrueDBGridEvents_ErrorEvent {
+    public partial class TrueDBGridEvents_ErrorEvent {
         public short dataError;
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_UnboundColumnFetchEvent {
+    public partial class TrueDBGridEvents_UnboundColumnFetchEvent {
         public object bookmark;
 
         public short col;
@@ -204,14 +204,14 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_AfterColEditEvent {
+    public partial class TrueDBGridEvents_AfterColEditEvent {
         public short colIndex;
         public TrueDBGridEvents_AfterColEditEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_BeforeColEditEvent {
+    public partial class TrueDBGridEvents_BeforeColEditEvent {
         public short colIndex;
 
         /// <summary>
@@ -231,28 +231,28 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_ColEditEvent {
+    public partial class TrueDBGridEvents_ColEditEvent {
         public short colIndex;
         public TrueDBGridEvents_ColEditEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_FirstRowChangeEvent {
+    public partial class TrueDBGridEvents_FirstRowChangeEvent {
         public short splitIndex;
         public TrueDBGridEvents_FirstRowChangeEvent(short splitIndex) {
             this.splitIndex = splitIndex;
         }
     }
 
-    public class TrueDBGridEvents_LeftColChangeEvent {
+    public partial class TrueDBGridEvents_LeftColChangeEvent {
         public short splitIndex;
         public TrueDBGridEvents_LeftColChangeEvent(short splitIndex) {
             this.splitIndex = splitIndex;
         }
     }
 
-    public class TrueDBGridEvents_FormatTextEvent {
+    public partial class TrueDBGridEvents_FormatTextEvent {
         public short colIndex;
 
         public object value;
@@ -265,7 +265,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_DragCellEvent {
+    public partial class TrueDBGridEvents_DragCellEvent {
         public short splitIndex;
 
         public object rowBookmark;
@@ -278,28 +278,28 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_ButtonClickEvent {
+    public partial class TrueDBGridEvents_ButtonClickEvent {
         public short colIndex;
         public TrueDBGridEvents_ButtonClickEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_ComboSelectEvent {
+    public partial class TrueDBGridEvents_ComboSelectEvent {
         public short colIndex;
         public TrueDBGridEvents_ComboSelectEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_ValueItemErrorEvent {
+    public partial class TrueDBGridEvents_ValueItemErrorEvent {
         public short colIndex;
         public TrueDBGridEvents_ValueItemErrorEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_FetchCellStyleEvent {
+    public partial class TrueDBGridEvents_FetchCellStyleEvent {
         /// <summary>
         /// The condition is a short that is stored as passed. This class gives it no meaning beyond
         /// that.
@@ -326,7 +326,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_FetchRowStyleEvent {
+    public partial class TrueDBGridEvents_FetchRowStyleEvent {
         public short split;
 
         public object bookmark;
@@ -343,7 +343,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_ColMoveEvent {
+    public partial class TrueDBGridEvents_ColMoveEvent {
         public short position;
 
         /// <summary>
@@ -356,7 +356,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_PostEventEvent {
+    public partial class TrueDBGridEvents_PostEventEvent {
         /// <summary>
         /// The message id is a short that is stored as passed. This class gives it no meaning
         /// beyond that.
@@ -367,7 +367,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_FetchCellTipsEvent {
+    public partial class TrueDBGridEvents_FetchCellTipsEvent {
         public short splitIndex;
 
         public short colIndex;
@@ -399,7 +399,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_OLECompleteDragEvent {
+    public partial class TrueDBGridEvents_OLECompleteDragEvent {
         /// <summary>
         /// The effect is a plain int rather than an enum, so any integer passes through unchanged.
         /// </summary>
@@ -409,7 +409,54 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_OLEGiveFeedbackEvent {
+    public partial class TrueDBGridEvents_OLEDragDropEvent {
+        public TrueDBGrid80.DataObject data;
+
+        public int effect;
+
+        public short button;
+
+        public short shift;
+
+        public float x;
+
+        public float y;
+        public TrueDBGridEvents_OLEDragDropEvent(TrueDBGrid80.DataObject data, int effect, short button, short shift, float x, float y) {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public partial class TrueDBGridEvents_OLEDragOverEvent {
+        public TrueDBGrid80.DataObject data;
+
+        public int effect;
+
+        public short button;
+
+        public short shift;
+
+        public float x;
+
+        public float y;
+
+        public short state;
+        public TrueDBGridEvents_OLEDragOverEvent(TrueDBGrid80.DataObject data, int effect, short button, short shift, float x, float y, short state) {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+    }
+
+    public partial class TrueDBGridEvents_OLEGiveFeedbackEvent {
         public int effect;
 
         public bool defaultCursors;
@@ -419,7 +466,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_OLESetDataEvent {
+    public partial class TrueDBGridEvents_OLESetDataEvent {
         public TrueDBGrid80.DataObject data;
 
         /// <summary>
@@ -432,14 +479,14 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_AfterColUpdateEvent {
+    public partial class TrueDBGridEvents_AfterColUpdateEvent {
         public short colIndex;
         public TrueDBGridEvents_AfterColUpdateEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_BeforeColUpdateEvent {
+    public partial class TrueDBGridEvents_BeforeColUpdateEvent {
         public short colIndex;
 
         public object oldValue;
@@ -452,28 +499,28 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_BeforeDeleteEvent {
+    public partial class TrueDBGridEvents_BeforeDeleteEvent {
         public short cancel;
         public TrueDBGridEvents_BeforeDeleteEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_BeforeInsertEvent {
+    public partial class TrueDBGridEvents_BeforeInsertEvent {
         public short cancel;
         public TrueDBGridEvents_BeforeInsertEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_BeforeUpdateEvent {
+    public partial class TrueDBGridEvents_BeforeUpdateEvent {
         public short cancel;
         public TrueDBGridEvents_BeforeUpdateEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_ColResizeEvent {
+    public partial class TrueDBGridEvents_ColResizeEvent {
         public short colIndex;
 
         public short cancel;
@@ -483,21 +530,21 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_HeadClickEvent {
+    public partial class TrueDBGridEvents_HeadClickEvent {
         public short colIndex;
         public TrueDBGridEvents_HeadClickEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_FootClickEvent {
+    public partial class TrueDBGridEvents_FootClickEvent {
         public short colIndex;
         public TrueDBGridEvents_FootClickEvent(short colIndex) {
             this.colIndex = colIndex;
         }
     }
 
-    public class TrueDBGridEvents_OwnerDrawCellEvent {
+    public partial class TrueDBGridEvents_OwnerDrawCellEvent {
         /// <summary>
         /// The device context handle is held in a 32-bit int rather than an IntPtr.
         /// </summary>
@@ -543,7 +590,7 @@ namespace AxTrueDBGrid80 {
     /// This class repeats the fields and constructor order of TrueDBGridEvents_OwnerDrawCellEvent
     /// exactly. Keep both in step when either one changes.
     /// </summary>
-    public class TrueDBGridEvents_OwnerDrawCellPrintEvent {
+    public partial class TrueDBGridEvents_OwnerDrawCellPrintEvent {
         public int hDC;
 
         public object bookmark;
@@ -574,7 +621,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_OwnerDrawPageHeaderEvent {
+    public partial class TrueDBGridEvents_OwnerDrawPageHeaderEvent {
         public int hDC;
 
         public int page;
@@ -620,7 +667,7 @@ namespace AxTrueDBGrid80 {
     /// TrueDBGridEvents_OwnerDrawPageHeaderEvent exactly. Keep both in step when either one
     /// changes.
     /// </summary>
-    public class TrueDBGridEvents_OwnerDrawPageFooterEvent {
+    public partial class TrueDBGridEvents_OwnerDrawPageFooterEvent {
         public int hDC;
 
         public int page;
@@ -657,14 +704,14 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_BeforeRowColChangeEvent {
+    public partial class TrueDBGridEvents_BeforeRowColChangeEvent {
         public short cancel;
         public TrueDBGridEvents_BeforeRowColChangeEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_RowColChangeEvent {
+    public partial class TrueDBGridEvents_RowColChangeEvent {
         /// <summary>
         /// The previous row is an object bookmark, while the previous column is a short index.
         /// </summary>
@@ -677,28 +724,76 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_RowResizeEvent {
+    public partial class TrueDBGridEvents_RowResizeEvent {
         public short cancel;
         public TrueDBGridEvents_RowResizeEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_ScrollEvent {
+    public partial class TrueDBGridEvents_ScrollEvent {
         public short cancel;
         public TrueDBGridEvents_ScrollEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_SelChangeEvent {
+    public partial class TrueDBGridEvents_SelChangeEvent {
         public short cancel;
         public TrueDBGridEvents_SelChangeEvent(short cancel) {
             this.cancel = cancel;
         }
     }
 
-    public class TrueDBGridEvents_KeyUpEvent {
+    public partial class TrueDBGridEvents_MouseMoveEvent {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+        public TrueDBGridEvents_MouseMoveEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public partial class TrueDBGridEvents_MouseDownEvent {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+        public TrueDBGridEvents_MouseDownEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public partial class TrueDBGridEvents_MouseUpEvent {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+        public TrueDBGridEvents_MouseUpEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public partial class TrueDBGridEvents_KeyUpEvent {
         public short keyCode;
 
         /// <summary>
@@ -712,7 +807,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_KeyDownEvent {
+    public partial class TrueDBGridEvents_KeyDownEvent {
         public short keyCode;
 
         public short shift;
@@ -722,7 +817,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_KeyPressEvent {
+    public partial class TrueDBGridEvents_KeyPressEvent {
         /// <summary>
         /// The key code is held in a short and is fully writable by a handler.
         /// </summary>
@@ -732,7 +827,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_UnboundGetRelativeBookmarkEvent {
+    public partial class TrueDBGridEvents_UnboundGetRelativeBookmarkEvent {
         public object startLocation;
 
         /// <summary>
@@ -755,7 +850,7 @@ namespace AxTrueDBGrid80 {
         }
     }
 
-    public class TrueDBGridEvents_UnboundReadDataEvent {
+    public partial class TrueDBGridEvents_UnboundReadDataEvent {
         public TrueDBGrid80.RowBuffer rowBuf;
 
         public object startLocation;

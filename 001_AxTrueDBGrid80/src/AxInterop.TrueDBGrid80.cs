@@ -19,6 +19,7 @@ namespace AxTrueDBGrid80
     public delegate void TrueDBGridEvents_FetchScrollTipsEventHandler(object sender, TrueDBGridEvents_FetchScrollTipsEvent e);
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_FilterButtonClickEventHandler(object sender, TrueDBGridEvents_FilterButtonClickEvent e);
+    /// <summary>Event handler for UnboundReadDataEx event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundReadDataExEventHandler(object sender, TrueDBGridEvents_UnboundReadDataExEvent e);
     [ComVisible(false)]
@@ -29,14 +30,17 @@ namespace AxTrueDBGrid80
     public delegate void TrueDBGridEvents_ClassicDeleteEventHandler(object sender, TrueDBGridEvents_ClassicDeleteEvent e);
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_ClassicAddEventHandler(object sender, TrueDBGridEvents_ClassicAddEvent e);
+    /// <summary>Event handler for UnboundWriteData event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundWriteDataEventHandler(object sender, TrueDBGridEvents_UnboundWriteDataEvent e);
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundAddDataEventHandler(object sender, TrueDBGridEvents_UnboundAddDataEvent e);
+    /// <summary>Event handler for UnboundDeleteRow event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundDeleteRowEventHandler(object sender, TrueDBGridEvents_UnboundDeleteRowEvent e);
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_ErrorEventHandler(object sender, TrueDBGridEvents_ErrorEvent e);
+    /// <summary>Event handler for UnboundColumnFetch event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundColumnFetchEventHandler(object sender, TrueDBGridEvents_UnboundColumnFetchEvent e);
     [ComVisible(false)]
@@ -57,6 +61,7 @@ namespace AxTrueDBGrid80
     public delegate void TrueDBGridEvents_ButtonClickEventHandler(object sender, TrueDBGridEvents_ButtonClickEvent e);
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_ComboSelectEventHandler(object sender, TrueDBGridEvents_ComboSelectEvent e);
+    /// <summary>Event handler for ValueItemError event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_ValueItemErrorEventHandler(object sender, TrueDBGridEvents_ValueItemErrorEvent e);
     [ComVisible(false)]
@@ -125,8 +130,10 @@ namespace AxTrueDBGrid80
     public delegate void TrueDBGridEvents_KeyDownEventHandler(object sender, TrueDBGridEvents_KeyDownEvent e);
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_KeyPressEventHandler(object sender, TrueDBGridEvents_KeyPressEvent e);
+    /// <summary>Event handler for UnboundGetRelativeBookmark event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundGetRelativeBookmarkEventHandler(object sender, TrueDBGridEvents_UnboundGetRelativeBookmarkEvent e);
+    /// <summary>Event handler for UnboundReadData event.</summary>
     [ComVisible(false)]
     public delegate void TrueDBGridEvents_UnboundReadDataEventHandler(object sender, TrueDBGridEvents_UnboundReadDataEvent e);
     #endregion
@@ -137,7 +144,7 @@ namespace AxTrueDBGrid80
     // TrueDBGrid80.TrueDBGridEvents Event Classes 
     //----------------------------------------------
     [ComVisible(false)]
-    public class TrueDBGridEvents_OLEStartDragEvent
+    public partial class TrueDBGridEvents_OLEStartDragEvent
     {
         public short[] AllowedEffects;
         public TrueDBGridEvents_OLEStartDragEvent() {}
@@ -149,7 +156,7 @@ namespace AxTrueDBGrid80
     /// type accepts.
     /// </summary>
     [ComVisible(false)]
-    public class TrueDBGridEvents_FetchScrollTipsEvent
+    public partial class TrueDBGridEvents_FetchScrollTipsEvent
     {
         /// <summary>
         /// FirstRow and RowsPerScreen are Int16, so they cannot hold anything above 32767. A grid
@@ -165,7 +172,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FilterButtonClickEvent
+    public partial class TrueDBGridEvents_FilterButtonClickEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGridEvents_FilterButtonClickEvent() {}
@@ -176,7 +183,7 @@ namespace AxTrueDBGrid80
     /// between the two events must not assume either type.
     /// </summary>
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundReadDataExEvent
+    public partial class TrueDBGridEvents_UnboundReadDataExEvent
     {
         /// <summary>
         /// RowBuf is declared Boolean in both unbound read events. The field type, not its name,
@@ -188,7 +195,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ClassicReadEvent
+    public partial class TrueDBGridEvents_ClassicReadEvent
     {
         /// <summary>
         /// Row here, and in the other Classic and Unbound row events, is Int16, capped at 32767
@@ -199,21 +206,21 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ClassicWriteEvent
+    public partial class TrueDBGridEvents_ClassicWriteEvent
     {
         public System.Int16 Row;
         public TrueDBGridEvents_ClassicWriteEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ClassicDeleteEvent
+    public partial class TrueDBGridEvents_ClassicDeleteEvent
     {
         public System.Int16 Row;
         public TrueDBGridEvents_ClassicDeleteEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ClassicAddEvent
+    public partial class TrueDBGridEvents_ClassicAddEvent
     {
         /// <summary>
         /// NewRow and SplitIndex are separate Int16 fields. A handler has to read SplitIndex to
@@ -226,14 +233,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundWriteDataEvent
+    public partial class TrueDBGridEvents_UnboundWriteDataEvent
     {
         public System.Int16 Row;
         public TrueDBGridEvents_UnboundWriteDataEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundAddDataEvent
+    public partial class TrueDBGridEvents_UnboundAddDataEvent
     {
         public System.Int16 NewRow;
         public System.Int16 SplitIndex;
@@ -241,14 +248,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundDeleteRowEvent
+    public partial class TrueDBGridEvents_UnboundDeleteRowEvent
     {
         public System.Int16 Row;
         public TrueDBGridEvents_UnboundDeleteRowEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ErrorEvent
+    public partial class TrueDBGridEvents_ErrorEvent
     {
         /// <summary>
         /// Type and ErrorType are two distinct fields: one carries a DataError object, the other a
@@ -260,7 +267,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundColumnFetchEvent
+    public partial class TrueDBGridEvents_UnboundColumnFetchEvent
     {
         public string Column;
         /// <summary>
@@ -271,14 +278,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_AfterColEditEvent
+    public partial class TrueDBGridEvents_AfterColEditEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGridEvents_AfterColEditEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_BeforeColEditEvent
+    public partial class TrueDBGridEvents_BeforeColEditEvent
     {
         public System.Int16 ColIndex;
         /// <summary>
@@ -290,7 +297,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ColEditEvent
+    public partial class TrueDBGridEvents_ColEditEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGrid80.KeyCodeConstants KeyAscii;
@@ -298,21 +305,21 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FirstRowChangeEvent
+    public partial class TrueDBGridEvents_FirstRowChangeEvent
     {
         public System.Int16 SplitIndex;
         public TrueDBGridEvents_FirstRowChangeEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_LeftColChangeEvent
+    public partial class TrueDBGridEvents_LeftColChangeEvent
     {
         public System.Int16 SplitIndex;
         public TrueDBGridEvents_LeftColChangeEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FormatTextEvent
+    public partial class TrueDBGridEvents_FormatTextEvent
     {
         /// <summary>
         /// Index and Split are Int16. Cancel is Boolean here, unlike the Before* events, where
@@ -330,7 +337,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_DragCellEvent
+    public partial class TrueDBGridEvents_DragCellEvent
     {
         /// <summary>
         /// Action is declared short, the same CLR type as the Int16 fields that follow.
@@ -343,21 +350,21 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ButtonClickEvent
+    public partial class TrueDBGridEvents_ButtonClickEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGridEvents_ButtonClickEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ComboSelectEvent
+    public partial class TrueDBGridEvents_ComboSelectEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGridEvents_ComboSelectEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ValueItemErrorEvent
+    public partial class TrueDBGridEvents_ValueItemErrorEvent
     {
         /// <summary>
         /// ErrorType here is the enum ValueItemErrorConstants, not the Int16 used by
@@ -368,7 +375,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FetchCellStyleEvent
+    public partial class TrueDBGridEvents_FetchCellStyleEvent
     {
         /// <summary>
         /// Condition is a 16-bit value, matching the short condition parameter of AddCellStyle and
@@ -380,7 +387,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FetchRowStyleEvent
+    public partial class TrueDBGridEvents_FetchRowStyleEvent
     {
         public System.Int16 Condition;
         public System.Int16 SplitIndex;
@@ -388,14 +395,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ColMoveEvent
+    public partial class TrueDBGridEvents_ColMoveEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGridEvents_ColMoveEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_PostEventEvent
+    public partial class TrueDBGridEvents_PostEventEvent
     {
         /// <summary>
         /// PostEventAction is an enum, while EventNum and SplitIndex are plain Int16 values.
@@ -407,7 +414,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FetchCellTipsEvent
+    public partial class TrueDBGridEvents_FetchCellTipsEvent
     {
         public System.Int16 ColIndex;
         /// <summary>
@@ -421,14 +428,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OLECompleteDragEvent
+    public partial class TrueDBGridEvents_OLECompleteDragEvent
     {
         public System.Int16 Effect;
         public TrueDBGridEvents_OLECompleteDragEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OLEDragDropEvent
+    public partial class TrueDBGridEvents_OLEDragDropEvent
     {
         /// <summary>
         /// Data is a Boolean field, not a data object. The drop coordinates X and Y are floats,
@@ -448,7 +455,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OLEDragOverEvent
+    public partial class TrueDBGridEvents_OLEDragOverEvent
     {
         public System.Boolean Data;
         public System.Int16 Effect;
@@ -464,7 +471,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OLEGiveFeedbackEvent
+    public partial class TrueDBGridEvents_OLEGiveFeedbackEvent
     {
         public System.Int16 Effect;
         /// <summary>
@@ -475,21 +482,21 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OLESetDataEvent
+    public partial class TrueDBGridEvents_OLESetDataEvent
     {
         public System.Int16 DataFormat;
         public TrueDBGridEvents_OLESetDataEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_AfterColUpdateEvent
+    public partial class TrueDBGridEvents_AfterColUpdateEvent
     {
         public System.Int16 ColIndex;
         public TrueDBGridEvents_AfterColUpdateEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_BeforeColUpdateEvent
+    public partial class TrueDBGridEvents_BeforeColUpdateEvent
     {
         public System.Int16 ColIndex;
         /// <summary>
@@ -506,28 +513,28 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_BeforeDeleteEvent
+    public partial class TrueDBGridEvents_BeforeDeleteEvent
     {
         public System.Int16 Cancel;
         public TrueDBGridEvents_BeforeDeleteEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_BeforeInsertEvent
+    public partial class TrueDBGridEvents_BeforeInsertEvent
     {
         public System.Int16 Cancel;
         public TrueDBGridEvents_BeforeInsertEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_BeforeUpdateEvent
+    public partial class TrueDBGridEvents_BeforeUpdateEvent
     {
         public System.Int16 Cancel;
         public TrueDBGridEvents_BeforeUpdateEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ColResizeEvent
+    public partial class TrueDBGridEvents_ColResizeEvent
     {
         public System.Int16 ColIndex;
         public System.Int16 Cancel;
@@ -535,7 +542,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_HeadClickEvent
+    public partial class TrueDBGridEvents_HeadClickEvent
     {
         public System.Int16 ColIndex;
         public System.Int16 Button;
@@ -544,7 +551,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_FootClickEvent
+    public partial class TrueDBGridEvents_FootClickEvent
     {
         public System.Int16 ColIndex;
         public System.Int16 Button;
@@ -553,7 +560,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OwnerDrawCellEvent
+    public partial class TrueDBGridEvents_OwnerDrawCellEvent
     {
         /// <summary>
         /// Bitmap and Value are typed object. Bitmask, Column, Row and State are Int16 and cannot
@@ -569,7 +576,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OwnerDrawCellPrintEvent
+    public partial class TrueDBGridEvents_OwnerDrawCellPrintEvent
     {
         /// <summary>
         /// Same shape as OwnerDrawCellEvent. It is a separate class, so one handler method cannot
@@ -585,7 +592,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OwnerDrawPageHeaderEvent
+    public partial class TrueDBGridEvents_OwnerDrawPageHeaderEvent
     {
         /// <summary>
         /// CurrentPage is Int16, so page numbers above 32767 cannot be represented.
@@ -595,14 +602,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_OwnerDrawPageFooterEvent
+    public partial class TrueDBGridEvents_OwnerDrawPageFooterEvent
     {
         public System.Int16 CurrentPage;
         public TrueDBGridEvents_OwnerDrawPageFooterEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_BeforeRowColChangeEvent
+    public partial class TrueDBGridEvents_BeforeRowColChangeEvent
     {
         public System.Int16 Cancel;
         /// <summary>
@@ -615,7 +622,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_RowColChangeEvent
+    public partial class TrueDBGridEvents_RowColChangeEvent
     {
         /// <summary>
         /// Same LastRow/LastCol pairing as the Before event, minus the Cancel field.
@@ -626,14 +633,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_RowResizeEvent
+    public partial class TrueDBGridEvents_RowResizeEvent
     {
         public System.Int16 Cancel;
         public TrueDBGridEvents_RowResizeEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_ScrollEvent
+    public partial class TrueDBGridEvents_ScrollEvent
     {
         public System.Int16 Cancel;
         /// <summary>
@@ -645,14 +652,14 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_SelChangeEvent
+    public partial class TrueDBGridEvents_SelChangeEvent
     {
         public System.Int16 Cancel;
         public TrueDBGridEvents_SelChangeEvent() {}
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_MouseMoveEvent
+    public partial class TrueDBGridEvents_MouseMoveEvent
     {
         /// <summary>
         /// Button and Shift are Int16 here and in the other mouse events, not the WinForms
@@ -666,7 +673,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_MouseDownEvent
+    public partial class TrueDBGridEvents_MouseDownEvent
     {
         public System.Int16 Button;
         public System.Int16 Shift;
@@ -676,7 +683,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_MouseUpEvent
+    public partial class TrueDBGridEvents_MouseUpEvent
     {
         public System.Int16 Button;
         public System.Int16 Shift;
@@ -686,7 +693,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_KeyUpEvent
+    public partial class TrueDBGridEvents_KeyUpEvent
     {
         /// <summary>
         /// KeyCode and Shift are Int16, and SplitIndex is carried with every key event.
@@ -698,7 +705,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_KeyDownEvent
+    public partial class TrueDBGridEvents_KeyDownEvent
     {
         public System.Int16 KeyCode;
         public System.Int16 Shift;
@@ -707,7 +714,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_KeyPressEvent
+    public partial class TrueDBGridEvents_KeyPressEvent
     {
         /// <summary>
         /// KeyAscii is Int16 here, unlike the enum-typed KeyAscii in BeforeColEditEvent and
@@ -719,7 +726,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundGetRelativeBookmarkEvent
+    public partial class TrueDBGridEvents_UnboundGetRelativeBookmarkEvent
     {
         /// <summary>
         /// StartLocation and NewLocation are typed object, while Offset is Int32. The offset can be
@@ -732,7 +739,7 @@ namespace AxTrueDBGrid80
     }
 
     [ComVisible(false)]
-    public class TrueDBGridEvents_UnboundReadDataEvent
+    public partial class TrueDBGridEvents_UnboundReadDataEvent
     {
         /// <summary>
         /// Unlike UnboundReadDataExEvent, StartLocation here is Int32. The two classes are not

@@ -53,10 +53,9 @@ namespace AxTrueDBGrid80
         }
 
         /// <summary>
-        /// C# requires scrollTip to be assigned before returning, and it is always taken from the
-        /// event object, whether or not a handler set it.
+        /// scrollTip is always taken from the event object, whether or not a handler set it.
         /// </summary>
-        public virtual void FetchScrollTips(short colIndex, ref object bookmark, ScrollBarsConstants scrollBar, out string scrollTip, Style tipStyle)
+        public virtual void FetchScrollTips(short colIndex, ref object bookmark, ScrollBarsConstants scrollBar, ref string scrollTip, Style tipStyle)
         {
             TrueDBDropDownEvents_FetchScrollTipsEvent e = new TrueDBDropDownEvents_FetchScrollTipsEvent(colIndex, bookmark, scrollBar, tipStyle);
             parent.RaiseOnFetchScrollTips(parent, e);

@@ -60,15 +60,15 @@ namespace AxTrueDBGrid80
     }
     
     
-    public virtual void FetchScrollTips(short splitIndex, short colIndex, ref object bookmark, TrueDBGrid80.ScrollBarsConstants scrollBar, out string scrollTip, TrueDBGrid80.Style tipStyle)
+    public virtual void FetchScrollTips(short splitIndex, short colIndex, ref object bookmark, TrueDBGrid80.ScrollBarsConstants scrollBar, ref string scrollTip, TrueDBGrid80.Style tipStyle)
     {
       AxTrueDBGrid80.TrueDBGridEvents_FetchScrollTipsEvent e = new AxTrueDBGrid80.TrueDBGridEvents_FetchScrollTipsEvent(splitIndex, colIndex, bookmark, scrollBar, tipStyle);
       parent.RaiseOnFetchScrollTips(parent, e);
       // bookmark is a ref argument and goes back to the grid. splitIndex, colIndex, scrollBar and
       // tipStyle are passed by value, so changing their fields on e has no effect on the grid.
       bookmark = e.bookmark;
-      // An out parameter must be assigned before returning. The grid gets whatever e.scrollTip
-      // holds, even when no handler has set it.
+      // scrollTip is a ref argument too. The grid gets whatever e.scrollTip holds, even when no
+      // handler has set it.
       scrollTip = e.scrollTip;
     }
     
@@ -301,11 +301,11 @@ namespace AxTrueDBGrid80
     }
     
     
-    public virtual void FetchCellTips(short splitIndex, short colIndex, int rowIndex, out string  cellTip, bool fullyDisplayed, TrueDBGrid80.Style tipStyle)
+    public virtual void FetchCellTips(short splitIndex, short colIndex, int rowIndex, ref string  cellTip, bool fullyDisplayed, TrueDBGrid80.Style tipStyle)
     {
       var e = new AxTrueDBGrid80.TrueDBGridEvents_FetchCellTipsEvent(splitIndex, colIndex, rowIndex, fullyDisplayed, tipStyle);
       parent.RaiseOnFetchCellTips(parent, e);
-      // As with scrollTip, the out value is whatever e.cellTip holds after all handlers have run.
+      // As with scrollTip, the grid gets whatever e.cellTip holds after all handlers have run.
       // fullyDisplayed and rowIndex go one way only.
       cellTip = e.cellTip;
     }

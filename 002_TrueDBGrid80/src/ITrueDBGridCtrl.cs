@@ -1559,4 +1559,15 @@ namespace TrueDBGrid80 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         PointAtConstants PointAt(float x, float y);
     }
+    
+    /// <summary>
+    /// Dispatch interface of the drop-down control, the one that AxTDBDropDown holds. The wrapper
+    /// calls no member of it, so none is declared.
+    /// </summary>
+    [Guid("7BF37D21-B3F3-4AC9-8BB4-8CE8DDDD063E")]
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface ITrueDBDropDownCtrl {
+    }
 }
