@@ -40,6 +40,14 @@ static class Program
             }
         }
 
+        // Without a wrapper: a sink from the interop part's event provider, connected to the control.
+        using (var events = new TrueDBGridEvents_EventProvider(control))
+        {
+            var sink = events.Connect();
+            sink.m_AfterColUpdateDelegate = colIndex => Console.WriteLine($"Provider's sink: AfterColUpdate of column {colIndex}");
+            control.Fire(s => s.AfterColUpdate(3));
+        }
+
         var dropDownControl = new DropDownControl();
         using (var dropDown = new AxTDBDropDown())
         {
