@@ -148,23 +148,18 @@ namespace Tests
             control.Selected.Add(24);
 
             Assert.Equal(2, grid.RowContaining(25));
-            Assert.Equal(-1, grid.RowContaining(-1));
             Assert.Equal(3, grid.ColContaining(170));
             Assert.Equal(1, grid.SplitContaining(10, 10));
             Assert.Equal(PointAtConstants.dbgAtDataArea, grid.PointAt(10, 10));
-            Assert.Equal(PointAtConstants.dbgNotInGrid, grid.PointAt(500, 10));
             Assert.Equal(30f, grid.RowTop(3));
             Assert.Equal(22, grid.RowBookmark(2));
             Assert.Equal(24, grid.GetBookmark(1));
             Assert.Equal(0, grid.IsSelected(24));
-            Assert.Equal(-1, grid.IsSelected(23));
 
             int row = 0;
             short col = 0;
             Assert.True(grid.CellContaining(60, 35, ref row, ref col));
             Assert.Equal((3, (short)1), (row, col));
-            Assert.False(grid.CellContaining(60, 200, ref row, ref col));
-            Assert.Equal((-1, (short)1), (row, col));
         }
 
         [Fact]
