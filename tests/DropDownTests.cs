@@ -57,11 +57,13 @@ namespace Tests
         {
             short cancel = 1, keyCode = 40;
             object bookmark = "b1", value = "v";
+            string tip = "drop-down's";
             control.Fire(c => c.ColResize(0, ref cancel));
             control.Fire(c => c.KeyUp(ref keyCode, 0));
             control.Fire(c => c.FormatText(1, ref value, ref bookmark));
+            control.Fire(c => c.FetchScrollTips(1, ref bookmark, ScrollBarsConstants.dbgVertical, ref tip, null));
             Assert.Equal(((short)1, (short)40), (cancel, keyCode));
-            Assert.Equal(("v", "b1"), (value, bookmark));
+            Assert.Equal(("v", "b1", "drop-down's"), (value, bookmark, tip));
         }
     }
 }

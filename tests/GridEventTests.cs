@@ -71,13 +71,17 @@ namespace Tests
             short button = 1, shift = 2, state = 0;
             float x = 5, y = 6;
             object start = "b1", next = "b2";
+            string scrollTip = "grid's", cellTip = "grid's";
             control.Fire(c => c.BeforeDelete(ref cancel));
             control.Fire(c => c.KeyPress(ref keyAscii));
             control.Fire(c => c.OLEDragOver(null, ref effect, ref button, ref shift, ref x, ref y, ref state));
             control.Fire(c => c.UnboundGetRelativeBookmark(ref start, 1, ref next, ref approximatePosition));
+            control.Fire(c => c.FetchScrollTips(0, 1, ref start, ScrollBarsConstants.dbgVertical, ref scrollTip, null));
+            control.Fire(c => c.FetchCellTips(0, 1, 2, ref cellTip, true, null));
             Assert.Equal((1, (short)65), (cancel, keyAscii));
             Assert.Equal((3, (short)1, (short)2, 5f, 6f, (short)0), (effect, button, shift, x, y, state));
             Assert.Equal(("b1", "b2", 9), (start, next, approximatePosition));
+            Assert.Equal(("grid's", "grid's"), (scrollTip, cellTip));
         }
 
         [Fact]

@@ -35,8 +35,8 @@ namespace AxTrueDBGrid80 {
         public TrueDBGrid80.ScrollBarsConstants scrollBar;
 
         /// <summary>
-        /// The constructor does not take or set this field, so it stays null until a handler
-        /// assigns a tip string.
+        /// The constructor does not take or set this field. The multicaster puts the grid's own tip
+        /// in it before the handlers run, and a handler may replace it.
         /// </summary>
         public string scrollTip;
 
@@ -46,8 +46,8 @@ namespace AxTrueDBGrid80 {
         /// </summary>
         public TrueDBGrid80.Style tipStyle;
         /// <summary>
-        /// There is deliberately no scrollTip parameter, because that field is filled in by the
-        /// handler rather than passed in.
+        /// There is no scrollTip parameter: the multicaster sets that field, and the handler may
+        /// replace it.
         /// </summary>
         public TrueDBGridEvents_FetchScrollTipsEvent(short splitIndex, short colIndex, object bookmark, TrueDBGrid80.ScrollBarsConstants scrollBar, TrueDBGrid80.Style tipStyle) {
             this.splitIndex = splitIndex;
@@ -379,8 +379,8 @@ namespace AxTrueDBGrid80 {
         public int rowIndex;
 
         /// <summary>
-        /// The constructor does not take or set this field, so it stays null until a handler
-        /// assigns the tip text.
+        /// The constructor does not take or set this field. The multicaster puts the grid's own tip
+        /// in it before the handlers run, and a handler may replace it.
         /// </summary>
         public string cellTip;
 
@@ -388,7 +388,8 @@ namespace AxTrueDBGrid80 {
 
         public TrueDBGrid80.Style tipStyle;
         /// <summary>
-        /// There is no cellTip parameter, because that field is left for the handler to fill in.
+        /// There is no cellTip parameter: the multicaster sets that field, and the handler may
+        /// replace it.
         /// </summary>
         public TrueDBGridEvents_FetchCellTipsEvent(short splitIndex, short colIndex, int rowIndex, bool fullyDisplayed, TrueDBGrid80.Style tipStyle) {
             this.splitIndex = splitIndex;

@@ -67,7 +67,7 @@ namespace AxTrueDBGrid80
     // TrueDBGrid80.TrueDBDropDownEvents Event Classes
     //----------------------------------------------
     // The same shape as the TrueDBGridEvents_ classes: a public field for each value, set by the
-    // constructor, except a tip, which the handler fills in.
+    // constructor, except a tip, which the multicaster sets and the handler may replace.
     public class TrueDBDropDownEvents_FetchRowStyleEvent {
         public object bookmark;
 

@@ -53,11 +53,12 @@ namespace AxTrueDBGrid80
         }
 
         /// <summary>
-        /// scrollTip is always taken from the event object, whether or not a handler set it.
+        /// scrollTip is taken from the event object, which starts with the component's own tip.
         /// </summary>
         public virtual void FetchScrollTips(short colIndex, ref object bookmark, ScrollBarsConstants scrollBar, ref string scrollTip, Style tipStyle)
         {
             TrueDBDropDownEvents_FetchScrollTipsEvent e = new TrueDBDropDownEvents_FetchScrollTipsEvent(colIndex, bookmark, scrollBar, tipStyle);
+            e.scrollTip = scrollTip;
             parent.RaiseOnFetchScrollTips(parent, e);
 			bookmark = e.bookmark;
 			scrollTip = e.scrollTip;

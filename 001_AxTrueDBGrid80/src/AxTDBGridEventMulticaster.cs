@@ -63,12 +63,13 @@ namespace AxTrueDBGrid80
     public virtual void FetchScrollTips(short splitIndex, short colIndex, ref object bookmark, TrueDBGrid80.ScrollBarsConstants scrollBar, ref string scrollTip, TrueDBGrid80.Style tipStyle)
     {
       AxTrueDBGrid80.TrueDBGridEvents_FetchScrollTipsEvent e = new AxTrueDBGrid80.TrueDBGridEvents_FetchScrollTipsEvent(splitIndex, colIndex, bookmark, scrollBar, tipStyle);
+      e.scrollTip = scrollTip;
       parent.RaiseOnFetchScrollTips(parent, e);
       // bookmark is a ref argument and goes back to the grid. splitIndex, colIndex, scrollBar and
       // tipStyle are passed by value, so changing their fields on e has no effect on the grid.
       bookmark = e.bookmark;
-      // scrollTip is a ref argument too. The grid gets whatever e.scrollTip holds, even when no
-      // handler has set it.
+      // scrollTip is a ref argument too. e.scrollTip starts as the grid's own tip, so the grid
+      // gets that back unless a handler replaces it.
       scrollTip = e.scrollTip;
     }
     
@@ -304,6 +305,7 @@ namespace AxTrueDBGrid80
     public virtual void FetchCellTips(short splitIndex, short colIndex, int rowIndex, ref string  cellTip, bool fullyDisplayed, TrueDBGrid80.Style tipStyle)
     {
       var e = new AxTrueDBGrid80.TrueDBGridEvents_FetchCellTipsEvent(splitIndex, colIndex, rowIndex, fullyDisplayed, tipStyle);
+      e.cellTip = cellTip;
       parent.RaiseOnFetchCellTips(parent, e);
       // As with scrollTip, the grid gets whatever e.cellTip holds after all handlers have run.
       // fullyDisplayed and rowIndex go one way only.
