@@ -5,12 +5,12 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Modes for selecting multiple items at a time.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumMultiSelectConstants : int
 	{
 		/// <summary>
-		/// Every enum here carries TypeLibType value 16, which is TypeLibTypeFlags.FHidden, so
-		/// browsers of the type library do not list these types.
+		/// Every enum here carries TypeLibTypeFlags.FHidden, so browsers of the type library do not
+		/// list these types.
 		/// </summary>
 		_None = 0,
 
@@ -22,7 +22,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Modes for multiple lines.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumMultipleLinesConstants : int
 	{
 		_MultipleDisabled = 0,
@@ -35,7 +35,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Modes for drag and drop.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumOLEDragModeConstants : int
 	{
 		_OLEDragManual = 0,
@@ -46,7 +46,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Modes for drop.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumOLEDropModeConstants : int
 	{
 		_OLEDropNone = 0,
@@ -59,7 +59,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Indicates the various parts of a control.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumPointAtConstants : int
 	{
 		_NotInGrid = 0,
@@ -86,7 +86,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Specifies how the contents of a cell will be shown.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumPresentationConstants : int
 	{
 		_Normal = 0,
@@ -104,7 +104,7 @@ namespace TrueDBGrid80
 	/// The values run from 0 to 58 with no gaps. Each one must keep the integer the grid's type
 	/// library assigns to it, so add new entries at the end rather than renumbering.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumPrintInfo_MenuConstants : int
 	{
 		_MenuFile = 0,
@@ -230,7 +230,7 @@ namespace TrueDBGrid80
 	/// Chooses which rows an operation covers: all rows, the selected rows, or only the current
 	/// row.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumRowSelectorConstants : int
 	{
 		_AllRows = 0,
@@ -243,7 +243,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Specifies which scroll bars are used on the grid.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumScrollBarsConstants : int
 	{
 		_None = 0,
@@ -265,7 +265,7 @@ namespace TrueDBGrid80
 	/// Chooses how a split's size value is read: as a scalable share, as an exact size, or as a
 	/// column count.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumSplitSizeModeConstants : int
 	{
 		_Scalable = 0,
@@ -278,7 +278,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Indicates a StyleDef's border appearance.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumStyleBorderAppearanceConstants : int
 	{
 		_FlatStyle = 0,
@@ -295,7 +295,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Indicates which portion of a StyleDef's border is to be displayed.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumStyleBorderTypeConstants : int
 	{
 		/// <summary>
@@ -317,7 +317,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Indicates how tabs are to be handled.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumTabActionConstants : int
 	{
 		_ControlNavigation = 0,
@@ -333,7 +333,7 @@ namespace TrueDBGrid80
 	/// Each seek constant is negative and distinct. Keep the values as they are, because the grid
 	/// receives them as plain integers.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumUnboundFindConstants : int
 	{
 		_SeekLT = -1,
@@ -352,7 +352,7 @@ namespace TrueDBGrid80
 	/// <summary>
 	/// Indicates how text is aligned vertically.
 	/// </summary>
-	[TypeLibTypeAttribute(((short)(16)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	public enum enumVerticalAlignmentConstants : int
 	{
 		_Top = 0,

@@ -4,8 +4,8 @@ namespace TrueDBGrid80
 {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("78ADB0EA-9A8F-4B5F-BB94-B2F9E02917E6")]
-    [System.Runtime.InteropServices.TypeLibType((short)(4096))]
-    [System.Runtime.InteropServices.InterfaceType((short)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface Split
     {
         [System.Runtime.InteropServices.DispId(21)]
