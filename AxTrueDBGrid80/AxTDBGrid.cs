@@ -1206,11 +1206,10 @@ namespace AxTrueDBGrid80
         [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")]
         public virtual System.Drawing.Font HeadFont 
         {
-            // GetFontFromIFont returns object, hence the cast. A read builds a Font from the
-            // control's current font.
+            // A read builds a Font from the control's current font.
             get{
                 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeadFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-                return (System.Drawing.Font)GetFontFromIFont(ocx.HeadFont); }
+                return GetFontFromIFont(ocx.HeadFont); }
             // The setter converts the managed Font to an IFontDisp before handing it to the
             // control.
             set{
@@ -1227,7 +1226,7 @@ namespace AxTrueDBGrid80
         {
             get{
                 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-                return (System.Drawing.Font)GetFontFromIFont(ocx.FooterFont); }
+                return GetFontFromIFont(ocx.FooterFont); }
             set{
                 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                  ocx.FooterFont = (stdole.IFontDisp)GetIFontFromFont(value) ; }
@@ -1628,7 +1627,7 @@ namespace AxTrueDBGrid80
             // Falls back to base.Font when ocx is null or PropsValid() is false.
             get{
                 if (ocx != null && PropsValid())
-                    return (Font)GetFontFromIFont(ocx.Font);
+                    return GetFontFromIFont(ocx.Font);
                 else
                     return base.Font; }
             // base.Font is set before the control, so the value is still held when the control is
@@ -3219,8 +3218,7 @@ namespace AxTrueDBGrid80
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CellContaining", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 // The result is returned unchanged. The ref outputs are only as meaningful as the
                 // control makes them when it returns false.
-                bool _retval = ocx.CellContaining( x,  y, ref  rowAt, ref  colAt);
-                return _retval;
+                return ocx.CellContaining(x, y, ref rowAt, ref colAt);
         }
 
         /// <summary>
@@ -3304,8 +3302,7 @@ namespace AxTrueDBGrid80
         public virtual short IsSelected(object bookmark) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSelected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                short _retval = ocx.IsSelected( bookmark);
-                return _retval;
+                return ocx.IsSelected(bookmark);
         }
 
         /// <summary>
@@ -3415,8 +3412,7 @@ namespace AxTrueDBGrid80
         public virtual short ColContaining(float x) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColContaining", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                short _retval = ocx.ColContaining( x);
-                return _retval;
+                return ocx.ColContaining(x);
         }
 
         /// <summary>
@@ -3426,8 +3422,7 @@ namespace AxTrueDBGrid80
         public virtual object GetBookmark(int rowNum) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                object _retval = ocx.GetBookmark( rowNum);
-                return _retval;
+                return ocx.GetBookmark(rowNum);
         }
 
         public virtual void ReBind() 
@@ -3439,25 +3434,19 @@ namespace AxTrueDBGrid80
         public virtual object RowBookmark(short rowNum) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RowBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                object _retval = ocx.RowBookmark( rowNum);
-                return _retval;
+                return ocx.RowBookmark(rowNum);
         }
 
         public virtual short RowContaining(float y) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RowContaining", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                short _retval = ocx.RowContaining( y);
-                return _retval;
+                return ocx.RowContaining(y);
         }
 
-        /// <summary>
-        /// The control's return value is cast to float before it is returned.
-        /// </summary>
         public virtual float RowTop(short rowNum) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RowTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                float _retval = (float)ocx.RowTop(rowNum);
-                return _retval;
+                return ocx.RowTop(rowNum);
         }
 
         /// <summary>
@@ -3486,9 +3475,7 @@ namespace AxTrueDBGrid80
         public virtual Image CaptureImage() 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptureImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                stdole.IPictureDisp _retval = ocx.CaptureImage();
-        // GetPictureFromIPicture returns object, hence the cast to Image.
-        return (Image)GetPictureFromIPicture(_retval);
+                return GetPictureFromIPicture(ocx.CaptureImage());
         }
 
         /// <summary>
@@ -3559,8 +3546,7 @@ namespace AxTrueDBGrid80
         public virtual short SplitContaining(float x, float y) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SplitContaining", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                short _retval = ocx.SplitContaining( x,  y);
-                return _retval;
+                return ocx.SplitContaining(x, y);
         }
 
         /// <summary>
@@ -3569,8 +3555,7 @@ namespace AxTrueDBGrid80
         public virtual TrueDBGrid80.PointAtConstants PointAt(float x, float y) 
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PointAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-                TrueDBGrid80.PointAtConstants _retval = ocx.PointAt( x,  y);
-                return _retval;
+                return ocx.PointAt(x, y);
         }
 
 
