@@ -68,9 +68,9 @@ namespace TrueDBGrid80 {
         /// An exception thrown by any handler is not caught here. It propagates out through the
         /// interop call back to the control.
         /// </summary>
-        public void FetchRowStyle(ref object a, Style b) {
+        public void FetchRowStyle(ref object bookmark, Style rowStyle) {
             if ((m_FetchRowStyleDelegate != null)) {
-                m_FetchRowStyleDelegate(ref a, b);
+                m_FetchRowStyleDelegate(ref bookmark, rowStyle);
             }
         }
 
@@ -87,15 +87,15 @@ namespace TrueDBGrid80 {
         }
 
         /// <summary>
-        /// The handler may replace the tip text d and the ref value b. Both are written back to the
-        /// control when this method returns.
+        /// The handler may replace the tip text scrollTip and the ref value bookmark. Both are
+        /// written back to the control when this method returns.
         /// </summary>
-        public void FetchScrollTips(short a, ref object b, ScrollBarsConstants c, ref string d, Style e) {
+        public void FetchScrollTips(short colIndex, ref object bookmark, ScrollBarsConstants scrollBar, ref string scrollTip, Style tipStyle) {
             if ((m_FetchScrollTipsDelegate != null)) {
-                // The control's d is passed to the handler as out. The handler must assign it and
-                // cannot read the text the control passed in. Whatever the handler assigns
+                // The control's scrollTip is passed to the handler as out. The handler must assign
+                // it and cannot read the text the control passed in. Whatever the handler assigns
                 // replaces the control's value.
-                m_FetchScrollTipsDelegate(a, ref b, c, out d, e);
+                m_FetchScrollTipsDelegate(colIndex, ref bookmark, scrollBar, out scrollTip, tipStyle);
             }
         }
 
@@ -112,137 +112,140 @@ namespace TrueDBGrid80 {
         }
 
         /// <summary>
-        /// Because b is ref, a value the handler assigns is returned to the control. The same
+        /// Because cancel is ref, a value the handler assigns is returned to the control. The same
         /// applies to every ref parameter in this class.
         /// </summary>
-        public void ColResize(short a, ref short b) {
+        public void ColResize(short colIndex, ref short cancel) {
             if ((m_ColResizeDelegate != null)) {
-                m_ColResizeDelegate(a, ref b);
+                m_ColResizeDelegate(colIndex, ref cancel);
             }
         }
 
-        public void HeadClick(short a) {
+        public void HeadClick(short colIndex) {
             if ((m_HeadClickDelegate != null)) {
-                m_HeadClickDelegate(a);
+                m_HeadClickDelegate(colIndex);
             }
         }
 
-        public void FootClick(short a) {
+        public void FootClick(short colIndex) {
             if ((m_FootClickDelegate != null)) {
-                m_FootClickDelegate(a);
+                m_FootClickDelegate(colIndex);
             }
         }
 
-        public void RowResize(ref short a) {
+        public void RowResize(ref short cancel) {
             if ((m_RowResizeDelegate != null)) {
-                m_RowResizeDelegate(ref a);
+                m_RowResizeDelegate(ref cancel);
             }
         }
 
-        public void Scroll(ref short a) {
+        public void Scroll(ref short cancel) {
             if ((m_ScrollDelegate != null)) {
-                m_ScrollDelegate(ref a);
+                m_ScrollDelegate(ref cancel);
             }
         }
 
-        public void SelChange(ref short a) {
+        public void SelChange(ref short cancel) {
             if ((m_SelChangeDelegate != null)) {
-                m_SelChangeDelegate(ref a);
+                m_SelChangeDelegate(ref cancel);
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short button, short shift, int x, int y) {
             if ((m_MouseMoveDelegate != null)) {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(button, shift, x, y);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short button, short shift, int x, int y) {
             if ((m_MouseDownDelegate != null)) {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(button, shift, x, y);
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short button, short shift, int x, int y) {
             if ((m_MouseUpDelegate != null)) {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(button, shift, x, y);
             }
         }
 
         /// <summary>
-        /// The handler may overwrite a, and the control receives the new value after the call.
+        /// The handler may overwrite keyCode, and the control receives the new value after the
+        /// call.
         /// KeyDown and KeyPress work the same way.
         /// </summary>
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short keyCode, short shift) {
             if ((m_KeyUpDelegate != null)) {
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref keyCode, shift);
             }
         }
 
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short keyCode, short shift) {
             if ((m_KeyDownDelegate != null)) {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref keyCode, shift);
             }
         }
 
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short keyAscii) {
             if ((m_KeyPressDelegate != null)) {
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref keyAscii);
             }
         }
 
         /// <summary>
-        /// Three values are ref here: a, c and d. The handler can set all three, and each one is
-        /// returned to the control.
+        /// Three values are ref here: startLocation, newLocation and approximatePosition. The
+        /// handler can set all three, and each one is returned to the control.
         /// </summary>
-        public void UnboundGetRelativeBookmark(ref object a, int b, ref object c, ref int d) {
+        public void UnboundGetRelativeBookmark(ref object startLocation, int offset, ref object newLocation, ref int approximatePosition) {
             if ((m_UnboundGetRelativeBookmarkDelegate != null)) {
-                m_UnboundGetRelativeBookmarkDelegate(ref a, b, ref c, ref d);
+                m_UnboundGetRelativeBookmarkDelegate(ref startLocation, offset, ref newLocation, ref approximatePosition);
             }
         }
 
-        public void UnboundReadData(RowBuffer a, ref object b, bool c) {
+        public void UnboundReadData(RowBuffer rowBuf, ref object startLocation, bool readPriorRows) {
             if ((m_UnboundReadDataDelegate != null)) {
-                m_UnboundReadDataDelegate(a, ref b, c);
+                m_UnboundReadDataDelegate(rowBuf, ref startLocation, readPriorRows);
             }
         }
 
         /// <summary>
-        /// d is ref and is handed back to the control after the handler runs. c is passed in only.
+        /// approximatePosition is ref and is handed back to the control after the handler runs.
+        /// offset is passed in only.
         /// </summary>
-        public void UnboundReadDataEx(RowBuffer a, ref object b, int c, ref int d) {
+        public void UnboundReadDataEx(RowBuffer rowBuf, ref object startLocation, int offset, ref int approximatePosition) {
             if ((m_UnboundReadDataExDelegate != null)) {
-                m_UnboundReadDataExDelegate(a, ref b, c, ref d);
+                m_UnboundReadDataExDelegate(rowBuf, ref startLocation, offset, ref approximatePosition);
             }
         }
 
-        public void ClassicRead(ref object a, short b, ref object c) {
+        public void ClassicRead(ref object bookmark, short col, ref object value) {
             if ((m_ClassicReadDelegate != null)) {
-                m_ClassicReadDelegate(ref a, b, ref c);
+                m_ClassicReadDelegate(ref bookmark, col, ref value);
             }
         }
 
         /// <summary>
-        /// a, e and g are ref and returned to the control. The remaining arguments are inputs only.
+        /// startLocation, value and newLocation are ref and returned to the control. The remaining
+        /// arguments are inputs only.
         /// </summary>
-        public void UnboundFindData(ref object a, bool b, bool c, short d, ref object e, short f, ref object g) {
+        public void UnboundFindData(ref object startLocation, bool readPriorRows, bool includeCurrent, short col, ref object value, short seekFlags, ref object newLocation) {
             if ((m_UnboundFindDataDelegate != null)) {
-                m_UnboundFindDataDelegate(ref a, b, c, d, ref e, f, ref g);
+                m_UnboundFindDataDelegate(ref startLocation, readPriorRows, includeCurrent, col, ref value, seekFlags, ref newLocation);
             }
         }
 
         /// <summary>
-        /// The handler may overwrite b, and the control reads it after the call.
+        /// The handler may overwrite response, and the control reads it after the call.
         /// </summary>
-        public void Error(short a, ref short b) {
+        public void Error(short dataError, ref short response) {
             if ((m_ErrorDelegate != null)) {
-                m_ErrorDelegate(a, ref b);
+                m_ErrorDelegate(dataError, ref response);
             }
         }
 
-        public void UnboundColumnFetch(ref object a, short b, ref object c) {
+        public void UnboundColumnFetch(ref object bookmark, short col, ref object value) {
             if ((m_UnboundColumnFetchDelegate != null)) {
-                m_UnboundColumnFetchDelegate(ref a, b, ref c);
+                m_UnboundColumnFetchDelegate(ref bookmark, col, ref value);
             }
         }
 
@@ -258,25 +261,25 @@ namespace TrueDBGrid80 {
             }
         }
 
-        public void FormatText(short a, ref object b, ref object c) {
+        public void FormatText(short colIndex, ref object value, ref object bookmark) {
             if ((m_FormatTextDelegate != null)) {
-                m_FormatTextDelegate(a, ref b, ref c);
+                m_FormatTextDelegate(colIndex, ref value, ref bookmark);
             }
         }
 
-        public void ValueItemError(short a) {
+        public void ValueItemError(short colIndex) {
             if ((m_ValueItemErrorDelegate != null)) {
-                m_ValueItemErrorDelegate(a);
+                m_ValueItemErrorDelegate(colIndex);
             }
         }
 
         /// <summary>
-        /// b is ref and is returned to the control. The Style object d is handed to the handler as
-        /// received.
+        /// bookmark is ref and is returned to the control. The Style object cellStyle is handed to
+        /// the handler as received.
         /// </summary>
-        public void FetchCellStyle(short a, ref object b, short c, Style d) {
+        public void FetchCellStyle(short condition, ref object bookmark, short col, Style cellStyle) {
             if ((m_FetchCellStyleDelegate != null)) {
-                m_FetchCellStyleDelegate(a, ref b, c, d);
+                m_FetchCellStyleDelegate(condition, ref bookmark, col, cellStyle);
             }
         }
 
@@ -286,15 +289,15 @@ namespace TrueDBGrid80 {
             }
         }
 
-        public void ColMove(short a, ref short b) {
+        public void ColMove(short position, ref short cancel) {
             if ((m_ColMoveDelegate != null)) {
-                m_ColMoveDelegate(a, ref b);
+                m_ColMoveDelegate(position, ref cancel);
             }
         }
 
-        public void PostEvent(short a) {
+        public void PostEvent(short msgId) {
             if ((m_PostEventDelegate != null)) {
-                m_PostEventDelegate(a);
+                m_PostEventDelegate(msgId);
             }
         }
 

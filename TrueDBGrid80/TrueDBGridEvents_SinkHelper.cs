@@ -164,14 +164,14 @@ namespace TrueDBGrid80
 		/// </summary>
 		public int m_dwCookie;
 
-		public void OLEStartDrag(DataObject a, ref int b)
+		public void OLEStartDrag(DataObject data, ref int allowedEffects)
 		{
 			// Every sink method follows this pattern. With no handler the event is dropped and all
 			// ref arguments return to the grid unchanged. Nothing here catches an exception from a
 			// handler, so it leaves the sink method and reaches the COM caller.
 			if (this.m_OLEStartDragDelegate != null)
 			{
-				this.m_OLEStartDragDelegate(a, ref b);
+				this.m_OLEStartDragDelegate(data, ref allowedEffects);
 				return;
 			}
 		}
@@ -203,15 +203,15 @@ namespace TrueDBGrid80
 			}
 		}
 
-		public void FetchScrollTips(short a, short b, ref object c, ScrollBarsConstants d, ref string e, Style f)
+		public void FetchScrollTips(short splitIndex, short colIndex, ref object bookmark, ScrollBarsConstants scrollBar, ref string scrollTip, Style tipStyle)
 		{
 			if (this.m_FetchScrollTipsDelegate != null)
 			{
-				// The COM side passes e by reference, but the handler receives it as an out
-				// parameter, so any attached handler must assign e before returning. That value is
-				// what goes back to the grid. With no handler, e keeps whatever the grid passed
-				// in.
-				this.m_FetchScrollTipsDelegate(a, b, ref c, d, out e, f);
+				// The COM side passes scrollTip by reference, but the handler receives it as an
+				// out parameter, so any attached handler must assign scrollTip before returning.
+				// That value is what goes back to the grid. With no handler, scrollTip keeps
+				// whatever the grid passed in.
+				this.m_FetchScrollTipsDelegate(splitIndex, colIndex, ref bookmark, scrollBar, out scrollTip, tipStyle);
 				return;
 			}
 		}
@@ -225,228 +225,230 @@ namespace TrueDBGrid80
 			}
 		}
 
-		public void FilterButtonClick(short a)
+		public void FilterButtonClick(short colIndex)
 		{
 			if (this.m_FilterButtonClickDelegate != null)
 			{
-				this.m_FilterButtonClickDelegate(a);
+				this.m_FilterButtonClickDelegate(colIndex);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// Writes a handler makes to b and d are passed back to the grid when this method returns.
-		/// RowBuffer a is passed as a reference to the same object, so it is not copied.
+		/// Writes a handler makes to startLocation and approximatePosition are passed back to the
+		/// grid when this method returns. rowBuf is passed as a reference to the same object, so
+		/// it is not copied.
 		/// </summary>
-		public void UnboundReadDataEx(RowBuffer a, ref object b, int c, ref int d)
+		public void UnboundReadDataEx(RowBuffer rowBuf, ref object startLocation, int offset, ref int approximatePosition)
 		{
 			if (this.m_UnboundReadDataExDelegate != null)
 			{
-				this.m_UnboundReadDataExDelegate(a, ref b, c, ref d);
+				this.m_UnboundReadDataExDelegate(rowBuf, ref startLocation, offset, ref approximatePosition);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// The ClassicRead, ClassicWrite and ClassicAdd methods below pass a and c by reference.
-		/// Handler assignments to either one reach the grid, while b is a copy.
+		/// The ClassicRead, ClassicWrite and ClassicAdd methods below pass the bookmark and value
+		/// by reference. Handler assignments to either one reach the grid, while col is a copy.
 		/// </summary>
-		public void ClassicRead(ref object a, short b, ref object c)
+		public void ClassicRead(ref object bookmark, short col, ref object value)
 		{
 			if (this.m_ClassicReadDelegate != null)
 			{
-				this.m_ClassicReadDelegate(ref a, b, ref c);
+				this.m_ClassicReadDelegate(ref bookmark, col, ref value);
 				return;
 			}
 		}
 
-		public void ClassicWrite(ref object a, short b, ref object c)
+		public void ClassicWrite(ref object bookmark, short col, ref object value)
 		{
 			if (this.m_ClassicWriteDelegate != null)
 			{
-				this.m_ClassicWriteDelegate(ref a, b, ref c);
+				this.m_ClassicWriteDelegate(ref bookmark, col, ref value);
 				return;
 			}
 		}
 
-		public void ClassicDelete(ref object a)
+		public void ClassicDelete(ref object bookmark)
 		{
 			if (this.m_ClassicDeleteDelegate != null)
 			{
-				this.m_ClassicDeleteDelegate(ref a);
+				this.m_ClassicDeleteDelegate(ref bookmark);
 				return;
 			}
 		}
 
-		public void ClassicAdd(ref object a, short b, ref object c)
+		public void ClassicAdd(ref object newRowBookmark, short col, ref object value)
 		{
 			if (this.m_ClassicAddDelegate != null)
 			{
-				this.m_ClassicAddDelegate(ref a, b, ref c);
+				this.m_ClassicAddDelegate(ref newRowBookmark, col, ref value);
 				return;
 			}
 		}
 
-		public void UnboundWriteData(RowBuffer a, ref object b)
+		public void UnboundWriteData(RowBuffer rowBuf, ref object writeLocation)
 		{
 			if (this.m_UnboundWriteDataDelegate != null)
 			{
-				this.m_UnboundWriteDataDelegate(a, ref b);
+				this.m_UnboundWriteDataDelegate(rowBuf, ref writeLocation);
 				return;
 			}
 		}
 
-		public void UnboundAddData(RowBuffer a, ref object b)
+		public void UnboundAddData(RowBuffer rowBuf, ref object newRowBookmark)
 		{
 			if (this.m_UnboundAddDataDelegate != null)
 			{
-				this.m_UnboundAddDataDelegate(a, ref b);
+				this.m_UnboundAddDataDelegate(rowBuf, ref newRowBookmark);
 				return;
 			}
 		}
 
-		public void UnboundDeleteRow(ref object a)
+		public void UnboundDeleteRow(ref object bookmark)
 		{
 			if (this.m_UnboundDeleteRowDelegate != null)
 			{
-				this.m_UnboundDeleteRowDelegate(ref a);
+				this.m_UnboundDeleteRowDelegate(ref bookmark);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// Only b is returned to the grid. Changing a inside the handler has no effect outside it.
+		/// Only response is returned to the grid. Changing dataError inside the handler has no
+		/// effect outside it.
 		/// </summary>
-		public void Error(short a, ref short b)
+		public void Error(short dataError, ref short response)
 		{
 			if (this.m_ErrorDelegate != null)
 			{
-				this.m_ErrorDelegate(a, ref b);
+				this.m_ErrorDelegate(dataError, ref response);
 				return;
 			}
 		}
 
-		public void UnboundColumnFetch(ref object a, short b, ref object c)
+		public void UnboundColumnFetch(ref object bookmark, short col, ref object value)
 		{
 			if (this.m_UnboundColumnFetchDelegate != null)
 			{
-				this.m_UnboundColumnFetchDelegate(ref a, b, ref c);
+				this.m_UnboundColumnFetchDelegate(ref bookmark, col, ref value);
 				return;
 			}
 		}
 
-		public void AfterColEdit(short a)
+		public void AfterColEdit(short colIndex)
 		{
 			if (this.m_AfterColEditDelegate != null)
 			{
-				this.m_AfterColEditDelegate(a);
+				this.m_AfterColEditDelegate(colIndex);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// The handler's final value of c is what the grid receives. Leaving it untouched returns
-		/// the grid's own value.
+		/// The handler's final value of cancel is what the grid receives. Leaving it untouched
+		/// returns the grid's own value.
 		/// </summary>
-		public void BeforeColEdit(short a, short b, ref short c)
+		public void BeforeColEdit(short colIndex, short keyAscii, ref short cancel)
 		{
 			if (this.m_BeforeColEditDelegate != null)
 			{
-				this.m_BeforeColEditDelegate(a, b, ref c);
+				this.m_BeforeColEditDelegate(colIndex, keyAscii, ref cancel);
 				return;
 			}
 		}
 
-		public void ColEdit(short a)
+		public void ColEdit(short colIndex)
 		{
 			if (this.m_ColEditDelegate != null)
 			{
-				this.m_ColEditDelegate(a);
+				this.m_ColEditDelegate(colIndex);
 				return;
 			}
 		}
 
-		public void FirstRowChange(short a)
+		public void FirstRowChange(short splitIndex)
 		{
 			if (this.m_FirstRowChangeDelegate != null)
 			{
-				this.m_FirstRowChangeDelegate(a);
+				this.m_FirstRowChangeDelegate(splitIndex);
 				return;
 			}
 		}
 
-		public void LeftColChange(short a)
+		public void LeftColChange(short splitIndex)
 		{
 			if (this.m_LeftColChangeDelegate != null)
 			{
-				this.m_LeftColChangeDelegate(a);
+				this.m_LeftColChangeDelegate(splitIndex);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// Both b and c are by reference, so a handler can replace either object and the grid sees
-		/// the replacement.
+		/// Both value and bookmark are by reference, so a handler can replace either object and the
+		/// grid sees the replacement.
 		/// </summary>
-		public void FormatText(short a, ref object b, ref object c)
+		public void FormatText(short colIndex, ref object value, ref object bookmark)
 		{
 			if (this.m_FormatTextDelegate != null)
 			{
-				this.m_FormatTextDelegate(a, ref b, ref c);
+				this.m_FormatTextDelegate(colIndex, ref value, ref bookmark);
 				return;
 			}
 		}
 
-		public void DragCell(short a, ref object b, short c)
+		public void DragCell(short splitIndex, ref object rowBookmark, short colIndex)
 		{
 			if (this.m_DragCellDelegate != null)
 			{
-				this.m_DragCellDelegate(a, ref b, c);
+				this.m_DragCellDelegate(splitIndex, ref rowBookmark, colIndex);
 				return;
 			}
 		}
 
-		public void ButtonClick(short a)
+		public void ButtonClick(short colIndex)
 		{
 			if (this.m_ButtonClickDelegate != null)
 			{
-				this.m_ButtonClickDelegate(a);
+				this.m_ButtonClickDelegate(colIndex);
 				return;
 			}
 		}
 
-		public void ComboSelect(short a)
+		public void ComboSelect(short colIndex)
 		{
 			if (this.m_ComboSelectDelegate != null)
 			{
-				this.m_ComboSelectDelegate(a);
+				this.m_ComboSelectDelegate(colIndex);
 				return;
 			}
 		}
 
-		public void ValueItemError(short a)
+		public void ValueItemError(short colIndex)
 		{
 			if (this.m_ValueItemErrorDelegate != null)
 			{
-				this.m_ValueItemErrorDelegate(a);
+				this.m_ValueItemErrorDelegate(colIndex);
 				return;
 			}
 		}
 
-		public void FetchCellStyle(short a, short b, ref object c, short d, Style e)
+		public void FetchCellStyle(short condition, short split, ref object bookmark, short col, Style cellStyle)
 		{
 			if (this.m_FetchCellStyleDelegate != null)
 			{
-				this.m_FetchCellStyleDelegate(a, b, ref c, d, e);
+				this.m_FetchCellStyleDelegate(condition, split, ref bookmark, col, cellStyle);
 				return;
 			}
 		}
 
-		public void FetchRowStyle(short a, ref object b, Style c)
+		public void FetchRowStyle(short split, ref object bookmark, Style rowStyle)
 		{
 			if (this.m_FetchRowStyleDelegate != null)
 			{
-				this.m_FetchRowStyleDelegate(a, ref b, c);
+				this.m_FetchRowStyleDelegate(split, ref bookmark, rowStyle);
 				return;
 			}
 		}
@@ -470,52 +472,52 @@ namespace TrueDBGrid80
 		}
 
 		/// <summary>
-		/// The value written to b is returned to the grid. The same holds for ColResize below.
+		/// The value written to cancel is returned to the grid. The same holds for ColResize below.
 		/// </summary>
-		public void ColMove(short a, ref short b)
+		public void ColMove(short position, ref short cancel)
 		{
 			if (this.m_ColMoveDelegate != null)
 			{
-				this.m_ColMoveDelegate(a, ref b);
+				this.m_ColMoveDelegate(position, ref cancel);
 				return;
 			}
 		}
 
-		public void PostEvent(short a)
+		public void PostEvent(short msgId)
 		{
 			if (this.m_PostEventDelegate != null)
 			{
-				this.m_PostEventDelegate(a);
+				this.m_PostEventDelegate(msgId);
 				return;
 			}
 		}
 
-		public void FetchCellTips(short a, short b, int c, ref string d, bool e, Style f)
+		public void FetchCellTips(short splitIndex, short colIndex, int rowIndex, ref string cellTip, bool fullyDisplayed, Style tipStyle)
 		{
 			if (this.m_FetchCellTipsDelegate != null)
 			{
-				// As with FetchScrollTips, d is a ref argument from COM but an out parameter for
-				// the handler. A handler must always set d, and that value replaces the one the
-				// grid supplied.
-				this.m_FetchCellTipsDelegate(a, b, c, out d, e, f);
+				// As with FetchScrollTips, cellTip is a ref argument from COM but an out parameter
+				// for the handler. A handler must always set cellTip, and that value replaces the
+				// one the grid supplied.
+				this.m_FetchCellTipsDelegate(splitIndex, colIndex, rowIndex, out cellTip, fullyDisplayed, tipStyle);
 				return;
 			}
 		}
 
-		public void OLECompleteDrag(ref int a)
+		public void OLECompleteDrag(ref int effect)
 		{
 			if (this.m_OLECompleteDragDelegate != null)
 			{
-				this.m_OLECompleteDragDelegate(ref a);
+				this.m_OLECompleteDragDelegate(ref effect);
 				return;
 			}
 		}
 
-		public void OLEDragDrop(DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f)
+		public void OLEDragDrop(DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
 		{
 			if (this.m_OLEDragDropDelegate != null)
 			{
-				this.m_OLEDragDropDelegate(a, ref b, ref c, ref d, ref e, ref f);
+				this.m_OLEDragDropDelegate(data, ref effect, ref button, ref shift, ref x, ref y);
 				return;
 			}
 		}
@@ -524,29 +526,29 @@ namespace TrueDBGrid80
 		/// Six of the seven arguments are by reference. Only the DataObject reference a cannot be
 		/// replaced by the handler, though the object it points to is shared.
 		/// </summary>
-		public void OLEDragOver(DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g)
+		public void OLEDragOver(DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state)
 		{
 			if (this.m_OLEDragOverDelegate != null)
 			{
-				this.m_OLEDragOverDelegate(a, ref b, ref c, ref d, ref e, ref f, ref g);
+				this.m_OLEDragOverDelegate(data, ref effect, ref button, ref shift, ref x, ref y, ref state);
 				return;
 			}
 		}
 
-		public void OLEGiveFeedback(ref int a, ref bool b)
+		public void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
 		{
 			if (this.m_OLEGiveFeedbackDelegate != null)
 			{
-				this.m_OLEGiveFeedbackDelegate(ref a, ref b);
+				this.m_OLEGiveFeedbackDelegate(ref effect, ref defaultCursors);
 				return;
 			}
 		}
 
-		public void OLESetData(DataObject a, ref short b)
+		public void OLESetData(DataObject data, ref short dataFormat)
 		{
 			if (this.m_OLESetDataDelegate != null)
 			{
-				this.m_OLESetDataDelegate(a, ref b);
+				this.m_OLESetDataDelegate(data, ref dataFormat);
 				return;
 			}
 		}
@@ -569,11 +571,11 @@ namespace TrueDBGrid80
 			}
 		}
 
-		public void AfterColUpdate(short a)
+		public void AfterColUpdate(short colIndex)
 		{
 			if (this.m_AfterColUpdateDelegate != null)
 			{
-				this.m_AfterColUpdateDelegate(a);
+				this.m_AfterColUpdateDelegate(colIndex);
 				return;
 			}
 		}
@@ -606,14 +608,14 @@ namespace TrueDBGrid80
 		}
 
 		/// <summary>
-		/// b and c are returned to the grid after the handler runs, so assigning either one changes
-		/// what the grid continues with.
+		/// oldValue and cancel are returned to the grid after the handler runs, so assigning either
+		/// one changes what the grid continues with.
 		/// </summary>
-		public void BeforeColUpdate(short a, ref object b, ref short c)
+		public void BeforeColUpdate(short colIndex, ref object oldValue, ref short cancel)
 		{
 			if (this.m_BeforeColUpdateDelegate != null)
 			{
-				this.m_BeforeColUpdateDelegate(a, ref b, ref c);
+				this.m_BeforeColUpdateDelegate(colIndex, ref oldValue, ref cancel);
 				return;
 			}
 		}
@@ -622,78 +624,78 @@ namespace TrueDBGrid80
 		/// BeforeDelete, BeforeInsert and BeforeUpdate each hand one short to the handler by
 		/// reference. The grid gets back whatever value is left in it.
 		/// </summary>
-		public void BeforeDelete(ref short a)
+		public void BeforeDelete(ref short cancel)
 		{
 			if (this.m_BeforeDeleteDelegate != null)
 			{
-				this.m_BeforeDeleteDelegate(ref a);
+				this.m_BeforeDeleteDelegate(ref cancel);
 				return;
 			}
 		}
 
-		public void BeforeInsert(ref short a)
+		public void BeforeInsert(ref short cancel)
 		{
 			if (this.m_BeforeInsertDelegate != null)
 			{
-				this.m_BeforeInsertDelegate(ref a);
+				this.m_BeforeInsertDelegate(ref cancel);
 				return;
 			}
 		}
 
-		public void BeforeUpdate(ref short a)
+		public void BeforeUpdate(ref short cancel)
 		{
 			if (this.m_BeforeUpdateDelegate != null)
 			{
-				this.m_BeforeUpdateDelegate(ref a);
+				this.m_BeforeUpdateDelegate(ref cancel);
 				return;
 			}
 		}
 
-		public void ColResize(short a, ref short b)
+		public void ColResize(short colIndex, ref short cancel)
 		{
 			if (this.m_ColResizeDelegate != null)
 			{
-				this.m_ColResizeDelegate(a, ref b);
+				this.m_ColResizeDelegate(colIndex, ref cancel);
 				return;
 			}
 		}
 
-		public void HeadClick(short a)
+		public void HeadClick(short colIndex)
 		{
 			if (this.m_HeadClickDelegate != null)
 			{
-				this.m_HeadClickDelegate(a);
+				this.m_HeadClickDelegate(colIndex);
 				return;
 			}
 		}
 
-		public void FootClick(short a)
+		public void FootClick(short colIndex)
 		{
 			if (this.m_FootClickDelegate != null)
 			{
-				this.m_FootClickDelegate(a);
+				this.m_FootClickDelegate(colIndex);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// b is passed by value as an object reference, and only i is returned to the grid.
-		/// OwnerDrawCellPrint below has the same shape.
+		/// bookmark is passed by value as an object reference, and only done is returned to the
+		/// grid. OwnerDrawCellPrint below has the same shape.
 		/// </summary>
-		public void OwnerDrawCell(int a, object b, short c, short d, short e, short f, short g, short h, ref short i)
+		public void OwnerDrawCell(int hDC, object bookmark, short split, short col, short left, short top, short right, short bottom, ref short done)
 		{
 			if (this.m_OwnerDrawCellDelegate != null)
 			{
-				this.m_OwnerDrawCellDelegate(a, b, c, d, e, f, g, h, ref i);
+				this.m_OwnerDrawCellDelegate(hDC, bookmark, split, col, left, top, right, bottom, ref done);
 				return;
 			}
 		}
 
-		public void OwnerDrawCellPrint(int a, object b, short c, short d, short e, short f, short g, short h, ref short i)
+		public void OwnerDrawCellPrint(int hDC, object bookmark, short split, short col, short left, short top, short right, short bottom, ref short done)
 		{
 			if (this.m_OwnerDrawCellPrintDelegate != null)
 			{
-				this.m_OwnerDrawCellPrintDelegate(a, b, c, d, e, f, g, h, ref i);
+				this.m_OwnerDrawCellPrintDelegate(hDC, bookmark, split, col, left, top, right, bottom, ref done);
 				return;
 			}
 		}
@@ -702,65 +704,65 @@ namespace TrueDBGrid80
 		/// Every argument is passed by value, so nothing a handler does to them reaches the grid.
 		/// OwnerDrawPageFooter below is the same.
 		/// </summary>
-		public void OwnerDrawPageHeader(int a, int b, int c, int d, int e, int f, int g, short h, short i, short j, short k)
+		public void OwnerDrawPageHeader(int hDC, int page, int pages, int group, int groups, int subpage, int subpages, short left, short top, short right, short bottom)
 		{
 			if (this.m_OwnerDrawPageHeaderDelegate != null)
 			{
-				this.m_OwnerDrawPageHeaderDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				this.m_OwnerDrawPageHeaderDelegate(hDC, page, pages, group, groups, subpage, subpages, left, top, right, bottom);
 				return;
 			}
 		}
 
-		public void OwnerDrawPageFooter(int a, int b, int c, int d, int e, int f, int g, short h, short i, short j, short k)
+		public void OwnerDrawPageFooter(int hDC, int page, int pages, int group, int groups, int subpage, int subpages, short left, short top, short right, short bottom)
 		{
 			if (this.m_OwnerDrawPageFooterDelegate != null)
 			{
-				this.m_OwnerDrawPageFooterDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				this.m_OwnerDrawPageFooterDelegate(hDC, page, pages, group, groups, subpage, subpages, left, top, right, bottom);
 				return;
 			}
 		}
 
-		public void BeforeRowColChange(ref short a)
+		public void BeforeRowColChange(ref short cancel)
 		{
 			if (this.m_BeforeRowColChangeDelegate != null)
 			{
-				this.m_BeforeRowColChangeDelegate(ref a);
+				this.m_BeforeRowColChangeDelegate(ref cancel);
 				return;
 			}
 		}
 
-		public void RowColChange(ref object a, short b)
+		public void RowColChange(ref object lastRow, short lastCol)
 		{
 			if (this.m_RowColChangeDelegate != null)
 			{
-				this.m_RowColChangeDelegate(ref a, b);
+				this.m_RowColChangeDelegate(ref lastRow, lastCol);
 				return;
 			}
 		}
 
-		public void RowResize(ref short a)
+		public void RowResize(ref short cancel)
 		{
 			if (this.m_RowResizeDelegate != null)
 			{
-				this.m_RowResizeDelegate(ref a);
+				this.m_RowResizeDelegate(ref cancel);
 				return;
 			}
 		}
 
-		public void Scroll(ref short a)
+		public void Scroll(ref short cancel)
 		{
 			if (this.m_ScrollDelegate != null)
 			{
-				this.m_ScrollDelegate(ref a);
+				this.m_ScrollDelegate(ref cancel);
 				return;
 			}
 		}
 
-		public void SelChange(ref short a)
+		public void SelChange(ref short cancel)
 		{
 			if (this.m_SelChangeDelegate != null)
 			{
-				this.m_SelChangeDelegate(ref a);
+				this.m_SelChangeDelegate(ref cancel);
 				return;
 			}
 		}
@@ -774,60 +776,60 @@ namespace TrueDBGrid80
 			}
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short button, short shift, int x, int y)
 		{
 			if (this.m_MouseMoveDelegate != null)
 			{
-				this.m_MouseMoveDelegate(a, b, c, d);
+				this.m_MouseMoveDelegate(button, shift, x, y);
 				return;
 			}
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short button, short shift, int x, int y)
 		{
 			if (this.m_MouseDownDelegate != null)
 			{
-				this.m_MouseDownDelegate(a, b, c, d);
+				this.m_MouseDownDelegate(button, shift, x, y);
 				return;
 			}
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short button, short shift, int x, int y)
 		{
 			if (this.m_MouseUpDelegate != null)
 			{
-				this.m_MouseUpDelegate(a, b, c, d);
+				this.m_MouseUpDelegate(button, shift, x, y);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// In KeyUp and KeyDown, a is returned to the grid after the handler runs, while b is a
-		/// copy. KeyPress below returns its single argument the same way.
+		/// In KeyUp and KeyDown, keyCode is returned to the grid after the handler runs, while shift
+		/// is a copy. KeyPress below returns its single argument the same way.
 		/// </summary>
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short keyCode, short shift)
 		{
 			if (this.m_KeyUpDelegate != null)
 			{
-				this.m_KeyUpDelegate(ref a, b);
+				this.m_KeyUpDelegate(ref keyCode, shift);
 				return;
 			}
 		}
 
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short keyCode, short shift)
 		{
 			if (this.m_KeyDownDelegate != null)
 			{
-				this.m_KeyDownDelegate(ref a, b);
+				this.m_KeyDownDelegate(ref keyCode, shift);
 				return;
 			}
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
 			if (this.m_KeyPressDelegate != null)
 			{
-				this.m_KeyPressDelegate(ref a);
+				this.m_KeyPressDelegate(ref keyAscii);
 				return;
 			}
 		}
@@ -842,26 +844,28 @@ namespace TrueDBGrid80
 		}
 
 		/// <summary>
-		/// a, c and d are all ref arguments. Whatever the handler leaves in c and d is what the
-		/// grid reads after the call.
+		/// startLocation, newLocation and approximatePosition are all ref arguments. Whatever the
+		/// handler leaves in newLocation and approximatePosition is what the grid reads after the
+		/// call.
 		/// </summary>
-		public void UnboundGetRelativeBookmark(ref object a, int b, ref object c, ref int d)
+		public void UnboundGetRelativeBookmark(ref object startLocation, int offset, ref object newLocation, ref int approximatePosition)
 		{
 			if (this.m_UnboundGetRelativeBookmarkDelegate != null)
 			{
-				this.m_UnboundGetRelativeBookmarkDelegate(ref a, b, ref c, ref d);
+				this.m_UnboundGetRelativeBookmarkDelegate(ref startLocation, offset, ref newLocation, ref approximatePosition);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// b is returned to the grid, while c and the RowBuffer reference a are passed by value.
+		/// startLocation is returned to the grid, while readPriorRows and the RowBuffer reference
+		/// rowBuf are passed by value.
 		/// </summary>
-		public void UnboundReadData(RowBuffer a, ref object b, bool c)
+		public void UnboundReadData(RowBuffer rowBuf, ref object startLocation, bool readPriorRows)
 		{
 			if (this.m_UnboundReadDataDelegate != null)
 			{
-				this.m_UnboundReadDataDelegate(a, ref b, c);
+				this.m_UnboundReadDataDelegate(rowBuf, ref startLocation, readPriorRows);
 				return;
 			}
 		}
