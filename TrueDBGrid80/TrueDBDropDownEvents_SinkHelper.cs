@@ -69,19 +69,19 @@ namespace TrueDBGrid80 {
         /// interop call back to the control.
         /// </summary>
         public void FetchRowStyle(ref object bookmark, Style rowStyle) {
-            if ((m_FetchRowStyleDelegate != null)) {
+            if (m_FetchRowStyleDelegate != null) {
                 m_FetchRowStyleDelegate(ref bookmark, rowStyle);
             }
         }
 
         public void DataSourceChanged() {
-            if ((m_DataSourceChangedDelegate != null)) {
+            if (m_DataSourceChangedDelegate != null) {
                 m_DataSourceChangedDelegate();
             }
         }
 
         public void LayoutReady() {
-            if ((m_LayoutReadyDelegate != null)) {
+            if (m_LayoutReadyDelegate != null) {
                 m_LayoutReadyDelegate();
             }
         }
@@ -91,7 +91,7 @@ namespace TrueDBGrid80 {
         /// written back to the control when this method returns.
         /// </summary>
         public void FetchScrollTips(short colIndex, ref object bookmark, ScrollBarsConstants scrollBar, ref string scrollTip, Style tipStyle) {
-            if ((m_FetchScrollTipsDelegate != null)) {
+            if (m_FetchScrollTipsDelegate != null) {
                 // The control's scrollTip is passed to the handler as out. The handler must assign
                 // it and cannot read the text the control passed in. Whatever the handler assigns
                 // replaces the control's value.
@@ -100,13 +100,13 @@ namespace TrueDBGrid80 {
         }
 
         public void Click() {
-            if ((m_ClickDelegate != null)) {
+            if (m_ClickDelegate != null) {
                 m_ClickDelegate();
             }
         }
 
         public void DblClick() {
-            if ((m_DblClickDelegate != null)) {
+            if (m_DblClickDelegate != null) {
                 m_DblClickDelegate();
             }
         }
@@ -116,55 +116,55 @@ namespace TrueDBGrid80 {
         /// applies to every ref parameter in this class.
         /// </summary>
         public void ColResize(short colIndex, ref short cancel) {
-            if ((m_ColResizeDelegate != null)) {
+            if (m_ColResizeDelegate != null) {
                 m_ColResizeDelegate(colIndex, ref cancel);
             }
         }
 
         public void HeadClick(short colIndex) {
-            if ((m_HeadClickDelegate != null)) {
+            if (m_HeadClickDelegate != null) {
                 m_HeadClickDelegate(colIndex);
             }
         }
 
         public void FootClick(short colIndex) {
-            if ((m_FootClickDelegate != null)) {
+            if (m_FootClickDelegate != null) {
                 m_FootClickDelegate(colIndex);
             }
         }
 
         public void RowResize(ref short cancel) {
-            if ((m_RowResizeDelegate != null)) {
+            if (m_RowResizeDelegate != null) {
                 m_RowResizeDelegate(ref cancel);
             }
         }
 
         public void Scroll(ref short cancel) {
-            if ((m_ScrollDelegate != null)) {
+            if (m_ScrollDelegate != null) {
                 m_ScrollDelegate(ref cancel);
             }
         }
 
         public void SelChange(ref short cancel) {
-            if ((m_SelChangeDelegate != null)) {
+            if (m_SelChangeDelegate != null) {
                 m_SelChangeDelegate(ref cancel);
             }
         }
 
         public void MouseMove(short button, short shift, int x, int y) {
-            if ((m_MouseMoveDelegate != null)) {
+            if (m_MouseMoveDelegate != null) {
                 m_MouseMoveDelegate(button, shift, x, y);
             }
         }
 
         public void MouseDown(short button, short shift, int x, int y) {
-            if ((m_MouseDownDelegate != null)) {
+            if (m_MouseDownDelegate != null) {
                 m_MouseDownDelegate(button, shift, x, y);
             }
         }
 
         public void MouseUp(short button, short shift, int x, int y) {
-            if ((m_MouseUpDelegate != null)) {
+            if (m_MouseUpDelegate != null) {
                 m_MouseUpDelegate(button, shift, x, y);
             }
         }
@@ -175,19 +175,19 @@ namespace TrueDBGrid80 {
         /// KeyDown and KeyPress work the same way.
         /// </summary>
         public void KeyUp(ref short keyCode, short shift) {
-            if ((m_KeyUpDelegate != null)) {
+            if (m_KeyUpDelegate != null) {
                 m_KeyUpDelegate(ref keyCode, shift);
             }
         }
 
         public void KeyDown(ref short keyCode, short shift) {
-            if ((m_KeyDownDelegate != null)) {
+            if (m_KeyDownDelegate != null) {
                 m_KeyDownDelegate(ref keyCode, shift);
             }
         }
 
         public void KeyPress(ref short keyAscii) {
-            if ((m_KeyPressDelegate != null)) {
+            if (m_KeyPressDelegate != null) {
                 m_KeyPressDelegate(ref keyAscii);
             }
         }
@@ -197,13 +197,13 @@ namespace TrueDBGrid80 {
         /// handler can set all three, and each one is returned to the control.
         /// </summary>
         public void UnboundGetRelativeBookmark(ref object startLocation, int offset, ref object newLocation, ref int approximatePosition) {
-            if ((m_UnboundGetRelativeBookmarkDelegate != null)) {
+            if (m_UnboundGetRelativeBookmarkDelegate != null) {
                 m_UnboundGetRelativeBookmarkDelegate(ref startLocation, offset, ref newLocation, ref approximatePosition);
             }
         }
 
         public void UnboundReadData(RowBuffer rowBuf, ref object startLocation, bool readPriorRows) {
-            if ((m_UnboundReadDataDelegate != null)) {
+            if (m_UnboundReadDataDelegate != null) {
                 m_UnboundReadDataDelegate(rowBuf, ref startLocation, readPriorRows);
             }
         }
@@ -213,13 +213,13 @@ namespace TrueDBGrid80 {
         /// offset is passed in only.
         /// </summary>
         public void UnboundReadDataEx(RowBuffer rowBuf, ref object startLocation, int offset, ref int approximatePosition) {
-            if ((m_UnboundReadDataExDelegate != null)) {
+            if (m_UnboundReadDataExDelegate != null) {
                 m_UnboundReadDataExDelegate(rowBuf, ref startLocation, offset, ref approximatePosition);
             }
         }
 
         public void ClassicRead(ref object bookmark, short col, ref object value) {
-            if ((m_ClassicReadDelegate != null)) {
+            if (m_ClassicReadDelegate != null) {
                 m_ClassicReadDelegate(ref bookmark, col, ref value);
             }
         }
@@ -229,7 +229,7 @@ namespace TrueDBGrid80 {
         /// arguments are inputs only.
         /// </summary>
         public void UnboundFindData(ref object startLocation, bool readPriorRows, bool includeCurrent, short col, ref object value, short seekFlags, ref object newLocation) {
-            if ((m_UnboundFindDataDelegate != null)) {
+            if (m_UnboundFindDataDelegate != null) {
                 m_UnboundFindDataDelegate(ref startLocation, readPriorRows, includeCurrent, col, ref value, seekFlags, ref newLocation);
             }
         }
@@ -238,37 +238,37 @@ namespace TrueDBGrid80 {
         /// The handler may overwrite response, and the control reads it after the call.
         /// </summary>
         public void Error(short dataError, ref short response) {
-            if ((m_ErrorDelegate != null)) {
+            if (m_ErrorDelegate != null) {
                 m_ErrorDelegate(dataError, ref response);
             }
         }
 
         public void UnboundColumnFetch(ref object bookmark, short col, ref object value) {
-            if ((m_UnboundColumnFetchDelegate != null)) {
+            if (m_UnboundColumnFetchDelegate != null) {
                 m_UnboundColumnFetchDelegate(ref bookmark, col, ref value);
             }
         }
 
         public void FirstRowChange() {
-            if ((m_FirstRowChangeDelegate != null)) {
+            if (m_FirstRowChangeDelegate != null) {
                 m_FirstRowChangeDelegate();
             }
         }
 
         public void LeftColChange() {
-            if ((m_LeftColChangeDelegate != null)) {
+            if (m_LeftColChangeDelegate != null) {
                 m_LeftColChangeDelegate();
             }
         }
 
         public void FormatText(short colIndex, ref object value, ref object bookmark) {
-            if ((m_FormatTextDelegate != null)) {
+            if (m_FormatTextDelegate != null) {
                 m_FormatTextDelegate(colIndex, ref value, ref bookmark);
             }
         }
 
         public void ValueItemError(short colIndex) {
-            if ((m_ValueItemErrorDelegate != null)) {
+            if (m_ValueItemErrorDelegate != null) {
                 m_ValueItemErrorDelegate(colIndex);
             }
         }
@@ -278,43 +278,43 @@ namespace TrueDBGrid80 {
         /// the handler as received.
         /// </summary>
         public void FetchCellStyle(short condition, ref object bookmark, short col, Style cellStyle) {
-            if ((m_FetchCellStyleDelegate != null)) {
+            if (m_FetchCellStyleDelegate != null) {
                 m_FetchCellStyleDelegate(condition, ref bookmark, col, cellStyle);
             }
         }
 
         public void Paint() {
-            if ((m_PaintDelegate != null)) {
+            if (m_PaintDelegate != null) {
                 m_PaintDelegate();
             }
         }
 
         public void ColMove(short position, ref short cancel) {
-            if ((m_ColMoveDelegate != null)) {
+            if (m_ColMoveDelegate != null) {
                 m_ColMoveDelegate(position, ref cancel);
             }
         }
 
         public void PostEvent(short msgId) {
-            if ((m_PostEventDelegate != null)) {
+            if (m_PostEventDelegate != null) {
                 m_PostEventDelegate(msgId);
             }
         }
 
         public void DropDownOpen() {
-            if ((m_DropDownOpenDelegate != null)) {
+            if (m_DropDownOpenDelegate != null) {
                 m_DropDownOpenDelegate();
             }
         }
 
         public void DropDownClose() {
-            if ((m_DropDownCloseDelegate != null)) {
+            if (m_DropDownCloseDelegate != null) {
                 m_DropDownCloseDelegate();
             }
         }
 
         public void RowChange() {
-            if ((m_RowChangeDelegate != null)) {
+            if (m_RowChangeDelegate != null) {
                 m_RowChangeDelegate();
             }
         }
