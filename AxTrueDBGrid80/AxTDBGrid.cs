@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 namespace AxTrueDBGrid80
 {
     #region TrueDBGridEvents Delegate Declarations

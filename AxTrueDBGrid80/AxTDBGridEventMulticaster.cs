@@ -1,6 +1,5 @@
 namespace AxTrueDBGrid80
 {
-  using System;
   using TrueDBGrid80;
 
   /// <summary>

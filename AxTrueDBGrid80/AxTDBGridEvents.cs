@@ -1,7 +1,4 @@
 namespace AxTrueDBGrid80 {
-    using System.ComponentModel;
-    using System.Resources;
-    using System.Windows.Forms;
 
     /// <summary>
     /// Every event class here exposes public fields instead of properties, so handlers can read and

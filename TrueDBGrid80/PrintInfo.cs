@@ -1,8 +1,6 @@
 namespace TrueDBGrid80 {
-    using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using Microsoft.Win32;
     using System.Collections;
     
     
